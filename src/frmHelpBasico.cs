@@ -42,6 +42,7 @@ namespace RalriRio
         /// first collapse, but the Tag starts as "Colapsar", so the first click always collapses.
         /// </summary>
         private int AlturaPanelNoticias;
+        private int AlturaPanelRecursos;
         private PictureBox pictureBox1;
         private PictureBox pictureBox4;
         private PictureBox pictureBox3;
@@ -69,7 +70,7 @@ namespace RalriRio
 
 		string RutaGuiasDeInstalacion =  @"http://soporte-cad.example/guias-de-instalacion";
 		
-		string RutaElearning = @" http://soporte-cad.example/e-learning";
+		string RutaElearning = @"http://soporte-cad.example/e-learning";
 
 		string RutaCalendario = @"http://soporte-cad.example/calendario-2";
 
@@ -169,9 +170,20 @@ namespace RalriRio
 			RegistryKey localmachineSoftwareKey = Registry.LocalMachine;
 			const string KeySoftwareAddins2 = @"SOFTWARE\SolidWorks\Addins\{CargarFeedsAlInicio}";
 
-			RegistryKey KeySoftwareAdd2 = localmachineSoftwareKey.OpenSubKey(KeySoftwareAddins2, true);
-			// The DWord is 1 when checked and 0 when not.
-			KeySoftwareAdd2.SetValue("CargarFeeds", Convert.ToInt32( chkCargarNoticias.Checked), Microsoft.Win32.RegistryValueKind.DWord);
+			// CreateSubKey opens the key for writing, and makes it when it is missing. A standard
+			// user may not write under HKLM: that is shown for a toggle on the shown form, while the
+			// constructor's write only repeats the stored value.
+			try
+			{
+				using (RegistryKey KeySoftwareAdd2 = localmachineSoftwareKey.CreateSubKey(KeySoftwareAddins2))
+					// The DWord is 1 when checked and 0 when not.
+					KeySoftwareAdd2.SetValue("CargarFeeds", Convert.ToInt32( chkCargarNoticias.Checked), Microsoft.Win32.RegistryValueKind.DWord);
+			}
+			catch (Exception ex) when (ex is System.Security.SecurityException || ex is UnauthorizedAccessException)
+			{
+				if (Created)
+					MessageBox.Show(ex.Message);
+			}
 		}
 
         private void picBoxColapasar_Click(object sender, EventArgs e)
@@ -185,6 +197,7 @@ namespace RalriRio
                 // Height 30 leaves only the 25-pixel header visible. Panel1 is the fixed panel, so
                 // it keeps its size while the container shrinks or grows.
                 splitContainerRecursos.Panel2Collapsed=true;
+                this.AlturaPanelRecursos = this.splitContainerRecursos.Height;
                 splitContainerRecursos.Height = 30;
                 splitContainerRecursos.Refresh();
             }
@@ -192,8 +205,8 @@ namespace RalriRio
             {
                 picBoxColapasar.Tag = "Colapsar";
                 picBoxColapasar.Image = RalriRio.Properties.Resources.Collapse;
-                // Expanding restores a fixed 170, not the designer height of 230.
-                splitContainerRecursos.Height = 170;
+                // Expanding restores the height saved on collapse, which shows the phone labels.
+                splitContainerRecursos.Height = this.AlturaPanelRecursos;
                 splitContainerRecursos.Panel2Collapsed = false;
                 splitContainerRecursos.Refresh();
                 Refresh();
@@ -404,10 +417,10 @@ namespace RalriRio
 			RegistryKey localmachineSoftwareKey = Registry.LocalMachine;
 	        const string KeySoftwareAddins2 = @"SOFTWARE\SolidWorks\Addins\{CargarFeedsAlInicio}";
 
-			RegistryKey KeySoftwareAdd2 = localmachineSoftwareKey.OpenSubKey(KeySoftwareAddins2);
-			// Convert.ToBoolean returns false for a missing value, so feeds load only when
-			// CargarFeeds holds a nonzero value.
-			carga =  Convert.ToBoolean(KeySoftwareAdd2.GetValue("CargarFeeds"));
+			// Convert.ToBoolean returns false for a missing value, and a missing key counts as false
+			// too, so feeds load only when CargarFeeds holds a nonzero value.
+			using (RegistryKey KeySoftwareAdd2 = localmachineSoftwareKey.OpenSubKey(KeySoftwareAddins2))
+				carga = KeySoftwareAdd2 != null && Convert.ToBoolean(KeySoftwareAdd2.GetValue("CargarFeeds"));
 			chkCargarNoticias.Checked = carga;
 
 			return carga;

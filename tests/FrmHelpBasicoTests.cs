@@ -39,7 +39,7 @@ namespace RalriRio.Tests
 
         private void Abrir(object cargarFeeds)
         {
-            using (RegistryKey clave = Registry.LocalMachine.OpenSubKey(Entorno.Clave, true))
+            using (RegistryKey clave = Registry.LocalMachine.CreateSubKey(Entorno.Clave))
             {
                 if (cargarFeeds == null)
                     clave.DeleteValue("CargarFeeds", false);
@@ -107,6 +107,13 @@ namespace RalriRio.Tests
             Assert.IsFalse(Campo<CheckBox>("chkCargarNoticias").Checked);
             Assert.AreEqual(0, CargarFeeds());
             Assert.IsFalse(Campo<LinkLabel>("lnkNoticia1").Visible);
+
+            // A host that never made the key: the form still opens, and the box makes the key.
+            form.Dispose();
+            Registry.LocalMachine.DeleteSubKeyTree(Entorno.Clave);
+            form = new frmHelpBasico();
+            Assert.IsFalse(Campo<CheckBox>("chkCargarNoticias").Checked);
+            Assert.AreEqual(0, CargarFeeds());
         }
 
         [Test]
@@ -193,12 +200,13 @@ namespace RalriRio.Tests
         {
             Abrir(0);
             SplitContainer seccion = Campo<SplitContainer>("splitContainerRecursos");
+            int altura = seccion.Height;
 
             Clic(Campo<PictureBox>("picBoxColapasar"));
             Assert.AreEqual(30, seccion.Height);
             Assert.IsTrue(seccion.Panel2Collapsed);
             Clic(Campo<Label>("label3"));
-            Assert.AreEqual(170, seccion.Height);
+            Assert.AreEqual(altura, seccion.Height);
             Assert.IsFalse(seccion.Panel2Collapsed);
             Clic(seccion.Panel1);
             Assert.AreEqual(30, seccion.Height);
