@@ -167,7 +167,6 @@ namespace RalriRio
 
         private void chkCargarNoticias_CheckedChanged(object sender, EventArgs e)
         {
-			RegistryKey localmachineSoftwareKey = Registry.LocalMachine;
 			const string KeySoftwareAddins2 = @"SOFTWARE\SolidWorks\Addins\{CargarFeedsAlInicio}";
 
 			// CreateSubKey opens the key for writing, and makes it when it is missing. A standard
@@ -175,7 +174,7 @@ namespace RalriRio
 			// constructor's write only repeats the stored value.
 			try
 			{
-				using (RegistryKey KeySoftwareAdd2 = localmachineSoftwareKey.CreateSubKey(KeySoftwareAddins2))
+				using (RegistryKey KeySoftwareAdd2 = Registry.LocalMachine.CreateSubKey(KeySoftwareAddins2))
 					// The DWord is 1 when checked and 0 when not.
 					KeySoftwareAdd2.SetValue("CargarFeeds", Convert.ToInt32( chkCargarNoticias.Checked), Microsoft.Win32.RegistryValueKind.DWord);
 			}
@@ -414,12 +413,11 @@ namespace RalriRio
 		private bool PermisoConcedidoParaCargarFeeds()
 		{
 			bool carga = false;
-			RegistryKey localmachineSoftwareKey = Registry.LocalMachine;
 	        const string KeySoftwareAddins2 = @"SOFTWARE\SolidWorks\Addins\{CargarFeedsAlInicio}";
 
 			// Convert.ToBoolean returns false for a missing value, and a missing key counts as false
 			// too, so feeds load only when CargarFeeds holds a nonzero value.
-			using (RegistryKey KeySoftwareAdd2 = localmachineSoftwareKey.OpenSubKey(KeySoftwareAddins2))
+			using (RegistryKey KeySoftwareAdd2 = Registry.LocalMachine.OpenSubKey(KeySoftwareAddins2))
 				carga = KeySoftwareAdd2 != null && Convert.ToBoolean(KeySoftwareAdd2.GetValue("CargarFeeds"));
 			chkCargarNoticias.Checked = carga;
 
