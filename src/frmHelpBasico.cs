@@ -167,16 +167,16 @@ namespace RalriRio
 
         private void chkCargarNoticias_CheckedChanged(object sender, EventArgs e)
         {
-			const string KeySoftwareAddins2 = @"SOFTWARE\SolidWorks\Addins\{CargarFeedsAlInicio}";
+			const string KeyCargarFeedsAlInicio = @"SOFTWARE\SolidWorks\Addins\{CargarFeedsAlInicio}";
 
 			// CreateSubKey opens the key for writing, and makes it when it is missing. A standard
 			// user may not write under HKLM: that is shown for a toggle on the shown form, while the
 			// constructor's write only repeats the stored value.
 			try
 			{
-				using (RegistryKey KeySoftwareAdd2 = Registry.LocalMachine.CreateSubKey(KeySoftwareAddins2))
+				using (RegistryKey clave = Registry.LocalMachine.CreateSubKey(KeyCargarFeedsAlInicio))
 					// The DWord is 1 when checked and 0 when not.
-					KeySoftwareAdd2.SetValue("CargarFeeds", Convert.ToInt32( chkCargarNoticias.Checked), Microsoft.Win32.RegistryValueKind.DWord);
+					clave.SetValue("CargarFeeds", Convert.ToInt32( chkCargarNoticias.Checked), Microsoft.Win32.RegistryValueKind.DWord);
 			}
 			catch (Exception ex) when (ex is System.Security.SecurityException || ex is UnauthorizedAccessException)
 			{
@@ -413,12 +413,12 @@ namespace RalriRio
 		private bool PermisoConcedidoParaCargarFeeds()
 		{
 			bool carga = false;
-	        const string KeySoftwareAddins2 = @"SOFTWARE\SolidWorks\Addins\{CargarFeedsAlInicio}";
+	        const string KeyCargarFeedsAlInicio = @"SOFTWARE\SolidWorks\Addins\{CargarFeedsAlInicio}";
 
 			// Convert.ToBoolean returns false for a missing value, and a missing key counts as false
 			// too, so feeds load only when CargarFeeds holds a nonzero value.
-			using (RegistryKey KeySoftwareAdd2 = Registry.LocalMachine.OpenSubKey(KeySoftwareAddins2))
-				carga = KeySoftwareAdd2 != null && Convert.ToBoolean(KeySoftwareAdd2.GetValue("CargarFeeds"));
+			using (RegistryKey clave = Registry.LocalMachine.OpenSubKey(KeyCargarFeedsAlInicio))
+				carga = clave != null && Convert.ToBoolean(clave.GetValue("CargarFeeds"));
 			chkCargarNoticias.Checked = carga;
 
 			return carga;
